@@ -851,8 +851,7 @@ namespace App.ScreenEvents
 		}
 
 		/// <summary>
-		/// Messages from this hook are recorded under PreProcess1's text and code ILBO0011, not
-		/// ILBO0012.
+		/// Messages from this hook are recorded under PreProcess2's text and code ILBO0012.
 		/// </summary>
 		public bool PreProcess2_After_ExecuteService(ref System.Collections.Hashtable htContextItems)
 		{
@@ -862,7 +861,7 @@ namespace App.ScreenEvents
 			}
 			catch(Exception exx)
 			{
-				FillMessageObject("ProfileIlboHandler : PreProcess1()", "ILBO0011",exx.Message);
+				FillMessageObject("ProfileIlboHandler : PreProcess2()", "ILBO0012",exx.Message);
 				throw new Exception(exx.Message, exx);
 			}
 		}
@@ -906,8 +905,7 @@ namespace App.ScreenEvents
 		}
 
 		/// <summary>
-		/// Messages from this hook are recorded under PreProcess1's text and code ILBO0011, not
-		/// ILBO0013.
+		/// Messages from this hook are recorded under PreProcess3's text and code ILBO0013.
 		/// </summary>
 		public bool PreProcess3_After_ExecuteService(ref System.Collections.Hashtable htContextItems)
 		{
@@ -917,7 +915,7 @@ namespace App.ScreenEvents
 			}
 			catch(Exception exx)
 			{
-				FillMessageObject("ProfileIlboHandler : PreProcess1()", "ILBO0011",exx.Message);
+				FillMessageObject("ProfileIlboHandler : PreProcess3()", "ILBO0013",exx.Message);
 				throw new Exception(exx.Message, exx);
 			}
 		}

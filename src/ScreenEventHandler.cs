@@ -979,7 +979,7 @@ namespace App.ScreenEvents
 			}
 			catch ( Exception exx)
 			{
-				FillMessageObject( "ScreenEventHandler : PreProcess1()", "ILBO0011", exx.Message );
+				FillMessageObject( "ScreenEventHandler : PreProcess2()", "ILBO0012", exx.Message );
 				throw new Exception(exx.Message,exx);
 			}
 
@@ -1051,7 +1051,7 @@ namespace App.ScreenEvents
 			}
 			catch ( Exception exx)
 			{
-				FillMessageObject( "ScreenEventHandler : PreProcess1()", "ILBO0011", exx.Message );
+				FillMessageObject( "ScreenEventHandler : PreProcess3()", "ILBO0013", exx.Message );
 				throw new Exception(exx.Message,exx);
 			}
 

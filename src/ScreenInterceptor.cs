@@ -982,7 +982,7 @@ namespace App.ScreenEvents
             { // To show at client side by the framework
                 ScreenInterceptor objUI = this;
 
-                objUI.FillMessageObject("spyaupvbnkmod : PreProcess1()", "ILBO0011", ex.Message);
+                objUI.FillMessageObject("spyaupvbnkmod : PreProcess2()", "ILBO0012", ex.Message);
                 throw new System.Exception(ex.Message, ex);
             }
         }
@@ -1046,7 +1046,7 @@ namespace App.ScreenEvents
             { // To show at client side by the framework
                 ScreenInterceptor objUI = this;
 
-                objUI.FillMessageObject("spyaupvbnkmod : PreProcess1()", "ILBO0011", ex.Message);
+                objUI.FillMessageObject("spyaupvbnkmod : PreProcess3()", "ILBO0013", ex.Message);
                 throw new System.Exception(ex.Message, ex);
             }
         }

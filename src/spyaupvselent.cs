@@ -1001,7 +1001,7 @@ namespace App.ScreenEvents
             }
             catch (Exception ex)
             {
-                FillMessageObject("spyaupvselent : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("spyaupvselent : PreProcess2()", "ILBO0012", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1061,7 +1061,7 @@ namespace App.ScreenEvents
             }
             catch (Exception ex)
             {
-                FillMessageObject("spyaupvselent : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("spyaupvselent : PreProcess3()", "ILBO0013", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
