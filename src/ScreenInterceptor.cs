@@ -341,11 +341,9 @@ namespace App.ScreenEvents
             }
             catch (Exception ex)
             {
-                // objUI is the same instance as this. It only serves the message call.
-                ScreenInterceptor objUI = this;
                 // The error code ILBO0001 is shared by all three InitializeControls hooks, so the
                 // code alone does not tell which one failed.
-                objUI.FillMessageObject("spyaupvbnkmod : InitializeControls()", "ILBO0001", ex.Message);
+                this.FillMessageObject("spyaupvbnkmod : InitializeControls()", "ILBO0001", ex.Message);
                 // To show at client side by the framework
                 throw new Exception(ex.Message, ex);
             }
@@ -362,8 +360,7 @@ namespace App.ScreenEvents
             }
             catch (System.Exception ex)
             { // To show at client side by the framework
-                ScreenInterceptor objUI = this;
-                objUI.FillMessageObject("spyaupvbnkmod : InitializeControls()", "ILBO0001", ex.Message);
+                this.FillMessageObject("spyaupvbnkmod : InitializeControls()", "ILBO0001", ex.Message);
                 throw new System.Exception(ex.Message, ex);
             }
         }
@@ -379,8 +376,7 @@ namespace App.ScreenEvents
             }
             catch (System.Exception ex)
             { // To show at client side by the framework
-                ScreenInterceptor objUI = this;
-                objUI.FillMessageObject("spyaupvbnkmod : InitializeControls()", "ILBO0001", ex.Message);
+                this.FillMessageObject("spyaupvbnkmod : InitializeControls()", "ILBO0001", ex.Message);
                 throw new System.Exception(ex.Message, ex);
             }
         }
@@ -394,8 +390,7 @@ namespace App.ScreenEvents
             }
             catch (System.Exception ex)
             {
-                ScreenInterceptor objUI = this;
-                objUI.FillMessageObject("spyaupvbnkmod : ResetControls()", "ILBO0002", ex.Message);
+                this.FillMessageObject("spyaupvbnkmod : ResetControls()", "ILBO0002", ex.Message);
                 throw new System.Exception(ex.Message, ex);
 
             }
@@ -412,8 +407,7 @@ namespace App.ScreenEvents
             }
             catch (System.Exception ex)
             { // To show at client side by the framework
-                ScreenInterceptor objUI = this;
-                objUI.FillMessageObject("spyaupvbnkmod : ResetControls()", "ILBO0002", ex.Message);
+                this.FillMessageObject("spyaupvbnkmod : ResetControls()", "ILBO0002", ex.Message);
                 throw new System.Exception(ex.Message, ex);
             }
         }
@@ -429,9 +423,7 @@ namespace App.ScreenEvents
             }
             catch (System.Exception ex)
             { // To show at client side by the framework
-                ScreenInterceptor objUI = this;
-
-                objUI.FillMessageObject("spyaupvbnkmod : ResetControls()", "ILBO0002", ex.Message);
+                this.FillMessageObject("spyaupvbnkmod : ResetControls()", "ILBO0002", ex.Message);
                 throw new System.Exception(ex.Message, ex);
             }
         }
@@ -450,8 +442,7 @@ namespace App.ScreenEvents
             }
             catch (System.Exception ex)
             { // To show at client side by the framework
-                ScreenInterceptor objUI = this;
-                objUI.FillMessageObject("spyaupvbnkmod : AddViewInfo()", "ILBO0003", ex.Message);
+                this.FillMessageObject("spyaupvbnkmod : AddViewInfo()", "ILBO0003", ex.Message);
                 throw new System.Exception(ex.Message, ex);
             }
         }
@@ -467,8 +458,7 @@ namespace App.ScreenEvents
             }
             catch (System.Exception ex)
             { // To show at client side by the framework
-                ScreenInterceptor objUI = this;
-                objUI.FillMessageObject("spyaupvbnkmod : AddViewInfo()", "ILBO0003", ex.Message);
+                this.FillMessageObject("spyaupvbnkmod : AddViewInfo()", "ILBO0003", ex.Message);
                 throw new System.Exception(ex.Message, ex);
             }
         }
@@ -480,8 +470,7 @@ namespace App.ScreenEvents
             }
             catch (System.Exception ex)
             { // To show at client side by the framework
-                ScreenInterceptor objUI = this;
-                objUI.FillMessageObject("spyaupvbnkmod : AddViewInfo()", "ILBO0003", ex.Message);
+                this.FillMessageObject("spyaupvbnkmod : AddViewInfo()", "ILBO0003", ex.Message);
                 throw new System.Exception(ex.Message, ex);
             }
         }
@@ -493,8 +482,7 @@ namespace App.ScreenEvents
             }
             catch (System.Exception ex)
             { // To show at client side by the framework
-                ScreenInterceptor objUI = this;
-                objUI.FillMessageObject("spyaupvbnkmod : AddViewInfo()", "ILBO0003", ex.Message);
+                this.FillMessageObject("spyaupvbnkmod : AddViewInfo()", "ILBO0003", ex.Message);
                 throw new System.Exception(ex.Message, ex);
             }
         }
@@ -514,8 +502,7 @@ namespace App.ScreenEvents
             }
             catch (System.Exception ex)
             { // To show at client side by the framework
-                ScreenInterceptor objUI = this;
-                objUI.FillMessageObject("spyaupvbnkmod : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", ex.Message);
+                this.FillMessageObject("spyaupvbnkmod : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", ex.Message);
                 throw new System.Exception(ex.Message, ex);
             }
         }
@@ -528,8 +515,7 @@ namespace App.ScreenEvents
             }
             catch (System.Exception ex)
             { // To show at client side by the framework
-                ScreenInterceptor objUI = this;
-                objUI.FillMessageObject("spyaupvbnkmod : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", ex.Message);
+                this.FillMessageObject("spyaupvbnkmod : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", ex.Message);
                 throw new System.Exception(ex.Message, ex);
             }
         }
@@ -542,8 +528,7 @@ namespace App.ScreenEvents
             }
             catch (System.Exception ex)
             { // To show at client side by the framework
-                ScreenInterceptor objUI = this;
-                objUI.FillMessageObject("spyaupvbnkmod : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", ex.Message);
+                this.FillMessageObject("spyaupvbnkmod : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", ex.Message);
                 throw new System.Exception(ex.Message, ex);
             }
         }
@@ -562,8 +547,7 @@ namespace App.ScreenEvents
             }
             catch (System.Exception ex)
             { // To show at client side by the framework
-                ScreenInterceptor objUI = this;
-                objUI.FillMessageObject("spyaupvbnkmod : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", ex.Message);
+                this.FillMessageObject("spyaupvbnkmod : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", ex.Message);
                 throw new System.Exception(ex.Message, ex);
             }
         }
@@ -576,8 +560,7 @@ namespace App.ScreenEvents
             }
             catch (System.Exception ex)
             { // To show at client side by the framework
-                ScreenInterceptor objUI = this;
-                objUI.FillMessageObject("spyaupvbnkmod : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", ex.Message);
+                this.FillMessageObject("spyaupvbnkmod : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", ex.Message);
                 throw new System.Exception(ex.Message, ex);
             }
         }
@@ -590,8 +573,7 @@ namespace App.ScreenEvents
             }
             catch (System.Exception ex)
             { // To show at client side by the framework
-                ScreenInterceptor objUI = this;
-                objUI.FillMessageObject("spyaupvbnkmod : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", ex.Message);
+                this.FillMessageObject("spyaupvbnkmod : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", ex.Message);
                 throw new System.Exception(ex.Message, ex);
             }
         }
@@ -608,8 +590,7 @@ namespace App.ScreenEvents
             }
             catch (System.Exception ex)
             { // To show at client side by the framework
-                ScreenInterceptor objUI = this;
-                objUI.FillMessageObject("spyaupvbnkmod : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", ex.Message);
+                this.FillMessageObject("spyaupvbnkmod : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", ex.Message);
                 throw new System.Exception(ex.Message, ex);
             }
         }
@@ -622,8 +603,7 @@ namespace App.ScreenEvents
             }
             catch (System.Exception ex)
             { // To show at client side by the framework
-                ScreenInterceptor objUI = this;
-                objUI.FillMessageObject("spyaupvbnkmod : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", ex.Message);
+                this.FillMessageObject("spyaupvbnkmod : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", ex.Message);
                 throw new System.Exception(ex.Message, ex);
             }
         }
@@ -636,8 +616,7 @@ namespace App.ScreenEvents
             }
             catch (System.Exception ex)
             { // To show at client side by the framework
-                ScreenInterceptor objUI = this;
-                objUI.FillMessageObject("spyaupvbnkmod : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", ex.Message);
+                this.FillMessageObject("spyaupvbnkmod : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", ex.Message);
                 throw new System.Exception(ex.Message, ex);
             }
         }
@@ -656,8 +635,7 @@ namespace App.ScreenEvents
             }
             catch (System.Exception ex)
             { // To show at client side by the framework
-                ScreenInterceptor objUI = this;
-                objUI.FillMessageObject("spyaupvbnkmod : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", ex.Message);
+                this.FillMessageObject("spyaupvbnkmod : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", ex.Message);
                 throw new System.Exception(ex.Message, ex);
             }
         }
@@ -669,8 +647,7 @@ namespace App.ScreenEvents
             }
             catch (System.Exception ex)
             { // To show at client side by the framework
-                ScreenInterceptor objUI = this;
-                objUI.FillMessageObject("spyaupvbnkmod : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", ex.Message);
+                this.FillMessageObject("spyaupvbnkmod : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", ex.Message);
                 throw new System.Exception(ex.Message, ex);
             }
         }
@@ -686,8 +663,7 @@ namespace App.ScreenEvents
             }
             catch (System.Exception ex1)
             { // To show at client side by the framework
-                ScreenInterceptor objUI = this;
-                objUI.FillMessageObject("spyaupvbnkmod : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", ex1.Message);
+                this.FillMessageObject("spyaupvbnkmod : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", ex1.Message);
                 throw new System.Exception(ex1.Message, ex1);
             }
         }
@@ -707,9 +683,7 @@ namespace App.ScreenEvents
             }
             catch (System.Exception ex)
             { // To show at client side by the framework
-                ScreenInterceptor objUI = this;
-
-                objUI.FillMessageObject("spyaupvbnkmod : GetVariable(sVariable = \"" + sVariable + "\")", "ILBO0008", ex.Message);
+                this.FillMessageObject("spyaupvbnkmod : GetVariable(sVariable = \"" + sVariable + "\")", "ILBO0008", ex.Message);
                 throw new System.Exception(ex.Message, ex);
             }
         }
@@ -729,9 +703,7 @@ namespace App.ScreenEvents
             }
             catch (System.Exception ex)
             { // To show at client side by the framework
-                ScreenInterceptor objUI = this;
-
-                objUI.FillMessageObject("spyaupvbnkmod : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
+                this.FillMessageObject("spyaupvbnkmod : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
                 // Unlike the other hook groups, the PerformTask hooks do not rethrow. They record
                 // the message and return false, so the framework sees a failed step instead of an
                 // exception.
@@ -752,9 +724,7 @@ namespace App.ScreenEvents
             }
             catch (System.Exception ex)
             { // To show at client side by the framework
-                ScreenInterceptor objUI = this;
-
-                objUI.FillMessageObject("spyaupvbnkmod : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
+                this.FillMessageObject("spyaupvbnkmod : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
                 // Reports the failure as false instead of rethrowing, like the other PerformTask
                 // hooks.
                 return false;
@@ -771,9 +741,7 @@ namespace App.ScreenEvents
             }
             catch (System.Exception ex)
             { // To show at client side by the framework
-                ScreenInterceptor objUI = this;
-
-                objUI.FillMessageObject("spyaupvbnkmod : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
+                this.FillMessageObject("spyaupvbnkmod : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
                 // Returning false here is how a failure before the service call is reported, since
                 // nothing is rethrown.
                 return false;
@@ -794,9 +762,7 @@ namespace App.ScreenEvents
             }
             catch (System.Exception ex)
             { // To show at client side by the framework
-                ScreenInterceptor objUI = this;
-
-                objUI.FillMessageObject("spyaupvbnkmod : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
+                this.FillMessageObject("spyaupvbnkmod : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
                 // Reports the failure as false instead of rethrowing, like the other PerformTask
                 // hooks.
                 return false;
@@ -813,9 +779,7 @@ namespace App.ScreenEvents
             }
             catch (System.Exception ex)
             { // To show at client side by the framework
-                ScreenInterceptor objUI = this;
-
-                objUI.FillMessageObject("spyaupvbnkmod : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
+                this.FillMessageObject("spyaupvbnkmod : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
                 // Reports the failure as false instead of rethrowing, like the other PerformTask
                 // hooks.
                 return false;
@@ -832,9 +796,7 @@ namespace App.ScreenEvents
             }
             catch (System.Exception ex1)
             { // To show at client side by the framework
-                ScreenInterceptor objUI = this;
-
-                objUI.FillMessageObject("spyaupvbnkmod : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex1.Message);
+                this.FillMessageObject("spyaupvbnkmod : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex1.Message);
                 // Even the error hook returns false on its own failure rather than throwing from
                 // inside error handling.
                 return false;
@@ -851,8 +813,7 @@ namespace App.ScreenEvents
             }
             catch (System.Exception ex)
             { // To show at client side by the framework
-                ScreenInterceptor objUI = this;
-                objUI.FillMessageObject("spyaupvbnkmod : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
+                this.FillMessageObject("spyaupvbnkmod : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
                 throw new System.Exception(ex.Message, ex);
             }
         }
@@ -868,9 +829,7 @@ namespace App.ScreenEvents
             }
             catch (System.Exception ex)
             { // To show at client side by the framework
-                ScreenInterceptor objUI = this;
-
-                objUI.FillMessageObject("spyaupvbnkmod : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
+                this.FillMessageObject("spyaupvbnkmod : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
                 throw new System.Exception(ex.Message, ex);
             }
         }
@@ -882,9 +841,7 @@ namespace App.ScreenEvents
             }
             catch (System.Exception ex)
             { // To show at client side by the framework
-                ScreenInterceptor objUI = this;
-
-                objUI.FillMessageObject("spyaupvbnkmod : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
+                this.FillMessageObject("spyaupvbnkmod : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
                 throw new System.Exception(ex.Message, ex);
             }
         }
@@ -896,9 +853,7 @@ namespace App.ScreenEvents
             }
             catch (System.Exception ex1)
             { // To show at client side by the framework
-                ScreenInterceptor objUI = this;
-
-                objUI.FillMessageObject("spyaupvbnkmod : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex1.Message);
+                this.FillMessageObject("spyaupvbnkmod : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex1.Message);
                 throw new System.Exception(ex1.Message, ex1);
             }
         }
@@ -914,9 +869,7 @@ namespace App.ScreenEvents
             }
             catch (System.Exception ex)
             { // To show at client side by the framework
-                ScreenInterceptor objUI = this;
-
-                objUI.FillMessageObject("spyaupvbnkmod : PreProcess1()", "ILBO0011", ex.Message);
+                this.FillMessageObject("spyaupvbnkmod : PreProcess1()", "ILBO0011", ex.Message);
                 throw new System.Exception(ex.Message, ex);
             }
         }
@@ -929,9 +882,7 @@ namespace App.ScreenEvents
             }
             catch (System.Exception ex)
             { // To show at client side by the framework
-                ScreenInterceptor objUI = this;
-
-                objUI.FillMessageObject("spyaupvbnkmod : PreProcess1()", "ILBO0011", ex.Message);
+                this.FillMessageObject("spyaupvbnkmod : PreProcess1()", "ILBO0011", ex.Message);
                 throw new System.Exception(ex.Message, ex);
             }
         }
@@ -944,9 +895,7 @@ namespace App.ScreenEvents
             }
             catch (System.Exception ex1)
             { // To show at client side by the framework
-                ScreenInterceptor objUI = this;
-
-                objUI.FillMessageObject("spyaupvbnkmod : PreProcess1()", "ILBO0011", ex1.Message);
+                this.FillMessageObject("spyaupvbnkmod : PreProcess1()", "ILBO0011", ex1.Message);
                 throw new System.Exception(ex1.Message, ex1);
             }
         }
@@ -962,9 +911,7 @@ namespace App.ScreenEvents
             }
             catch (System.Exception ex)
             { // To show at client side by the framework
-                ScreenInterceptor objUI = this;
-
-                objUI.FillMessageObject("spyaupvbnkmod : PreProcess2()", "ILBO0012", ex.Message);
+                this.FillMessageObject("spyaupvbnkmod : PreProcess2()", "ILBO0012", ex.Message);
                 throw new System.Exception(ex.Message, ex);
             }
         }
@@ -980,9 +927,7 @@ namespace App.ScreenEvents
             }
             catch (System.Exception ex)
             { // To show at client side by the framework
-                ScreenInterceptor objUI = this;
-
-                objUI.FillMessageObject("spyaupvbnkmod : PreProcess2()", "ILBO0012", ex.Message);
+                this.FillMessageObject("spyaupvbnkmod : PreProcess2()", "ILBO0012", ex.Message);
                 throw new System.Exception(ex.Message, ex);
             }
         }
@@ -995,9 +940,7 @@ namespace App.ScreenEvents
             }
             catch (System.Exception ex)
             { // To show at client side by the framework
-                ScreenInterceptor objUI = this;
-
-                objUI.FillMessageObject("spyaupvbnkmod : PreProcess2()", "ILBO0012", ex.Message);
+                this.FillMessageObject("spyaupvbnkmod : PreProcess2()", "ILBO0012", ex.Message);
                 throw new System.Exception(ex.Message, ex);
             }
 
@@ -1011,9 +954,7 @@ namespace App.ScreenEvents
             }
             catch (System.Exception ex1)
             { // To show at client side by the framework
-                ScreenInterceptor objUI = this;
-
-                objUI.FillMessageObject("spyaupvbnkmod : PreProcess2()", "ILBO0012", ex1.Message);
+                this.FillMessageObject("spyaupvbnkmod : PreProcess2()", "ILBO0012", ex1.Message);
                 throw new System.Exception(ex1.Message, ex1);
             }
         }
@@ -1029,9 +970,7 @@ namespace App.ScreenEvents
             }
             catch (System.Exception ex)
             { // To show at client side by the framework
-                ScreenInterceptor objUI = this;
-
-                objUI.FillMessageObject("spyaupvbnkmod : PreProcess3()", "ILBO0013", ex.Message);
+                this.FillMessageObject("spyaupvbnkmod : PreProcess3()", "ILBO0013", ex.Message);
                 throw new System.Exception(ex.Message, ex);
             }
         }
@@ -1044,9 +983,7 @@ namespace App.ScreenEvents
             }
             catch (System.Exception ex)
             { // To show at client side by the framework
-                ScreenInterceptor objUI = this;
-
-                objUI.FillMessageObject("spyaupvbnkmod : PreProcess3()", "ILBO0013", ex.Message);
+                this.FillMessageObject("spyaupvbnkmod : PreProcess3()", "ILBO0013", ex.Message);
                 throw new System.Exception(ex.Message, ex);
             }
         }
@@ -1059,9 +996,7 @@ namespace App.ScreenEvents
             }
             catch (System.Exception ex)
             { // To show at client side by the framework
-                ScreenInterceptor objUI = this;
-
-                objUI.FillMessageObject("spyaupvbnkmod : PreProcess3()", "ILBO0013", ex.Message);
+                this.FillMessageObject("spyaupvbnkmod : PreProcess3()", "ILBO0013", ex.Message);
                 throw new System.Exception(ex.Message, ex);
             }
         }
@@ -1074,9 +1009,7 @@ namespace App.ScreenEvents
             }
             catch (System.Exception ex1)
             { // To show at client side by the framework
-                ScreenInterceptor objUI = this;
-
-                objUI.FillMessageObject("spyaupvbnkmod : PreProcess3()", "ILBO0013", ex1.Message);
+                this.FillMessageObject("spyaupvbnkmod : PreProcess3()", "ILBO0013", ex1.Message);
                 throw new System.Exception(ex1.Message, ex1);
             }
         }
@@ -1093,9 +1026,7 @@ namespace App.ScreenEvents
             }
             catch (System.Exception ex)
             { // To show at client side by the framework
-                ScreenInterceptor objUI = this;
-
-                objUI.FillMessageObject("spyaupvbnkmod : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", ex.Message);
+                this.FillMessageObject("spyaupvbnkmod : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", ex.Message);
                 throw new System.Exception(ex.Message, ex);
             }
         }
@@ -1108,9 +1039,7 @@ namespace App.ScreenEvents
             }
             catch (System.Exception ex)
             { // To show at client side by the framework
-                ScreenInterceptor objUI = this;
-
-                objUI.FillMessageObject("spyaupvbnkmod : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", ex.Message);
+                this.FillMessageObject("spyaupvbnkmod : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", ex.Message);
                 throw new System.Exception(ex.Message, ex);
             }
         }
@@ -1123,9 +1052,7 @@ namespace App.ScreenEvents
             }
             catch (System.Exception ex1)
             { // To show at client side by the framework
-                ScreenInterceptor objUI = this;
-
-                objUI.FillMessageObject("spyaupvbnkmod : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", ex1.Message);
+                this.FillMessageObject("spyaupvbnkmod : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", ex1.Message);
                 throw new System.Exception(ex1.Message, ex1);
             }
         }
@@ -1145,9 +1072,7 @@ namespace App.ScreenEvents
 
             catch (System.Exception ex)
             { // To show at client side by the framework
-                ScreenInterceptor objUI = this;
-
-                objUI.FillMessageObject("spyaupvbnkmod : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", ex.Message);
+                this.FillMessageObject("spyaupvbnkmod : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", ex.Message);
                 throw new System.Exception(ex.Message, ex);
             }
         }
@@ -1159,9 +1084,7 @@ namespace App.ScreenEvents
             }
             catch (System.Exception ex)
             { // To show at client side by the framework
-                ScreenInterceptor objUI = this;
-
-                objUI.FillMessageObject("spyaupvbnkmod : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", ex.Message);
+                this.FillMessageObject("spyaupvbnkmod : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", ex.Message);
                 throw new System.Exception(ex.Message, ex);
             }
         }
@@ -1173,9 +1096,7 @@ namespace App.ScreenEvents
             }
             catch (System.Exception ex1)
             { // To show at client side by the framework
-                ScreenInterceptor objUI = this;
-
-                objUI.FillMessageObject("spyaupvbnkmod : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", ex1.Message);
+                this.FillMessageObject("spyaupvbnkmod : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", ex1.Message);
                 throw new System.Exception(ex1.Message, ex1);
             }
         }
@@ -1190,9 +1111,7 @@ namespace App.ScreenEvents
             }
             catch (System.Exception ex)
             { // To show at client side by the framework
-                ScreenInterceptor objUI = this;
-
-                objUI.FillMessageObject("spyaupvbnkmod : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex.Message);
+                this.FillMessageObject("spyaupvbnkmod : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex.Message);
                 throw new System.Exception(ex.Message, ex);
             }
         }
@@ -1204,9 +1123,7 @@ namespace App.ScreenEvents
             }
             catch (System.Exception ex)
             { // To show at client side by the framework
-                ScreenInterceptor objUI = this;
-
-                objUI.FillMessageObject("spyaupvbnkmod : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex.Message);
+                this.FillMessageObject("spyaupvbnkmod : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex.Message);
                 throw new System.Exception(ex.Message, ex);
             }
         }
@@ -1218,9 +1135,7 @@ namespace App.ScreenEvents
             }
             catch (System.Exception ex1)
             { // To show at client side by the framework
-                ScreenInterceptor objUI = this;
-
-                objUI.FillMessageObject("spyaupvbnkmod : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex1.Message);
+                this.FillMessageObject("spyaupvbnkmod : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex1.Message);
                 throw new System.Exception(ex1.Message, ex1);
             }
         }
@@ -1239,9 +1154,7 @@ namespace App.ScreenEvents
             }
             catch (System.Exception ex)
             { // To show at client side by the framework
-                ScreenInterceptor objUI = this;
-
-                objUI.FillMessageObject("spyaupvbnkmod : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", ex.Message);
+                this.FillMessageObject("spyaupvbnkmod : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", ex.Message);
                 throw new System.Exception(ex.Message, ex);
             }
         }
@@ -1253,9 +1166,7 @@ namespace App.ScreenEvents
             }
             catch (System.Exception ex)
             { // To show at client side by the framework
-                ScreenInterceptor objUI = this;
-
-                objUI.FillMessageObject("spyaupvbnkmod : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", ex.Message);
+                this.FillMessageObject("spyaupvbnkmod : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", ex.Message);
                 throw new System.Exception(ex.Message, ex);
             }
         }
@@ -1267,8 +1178,7 @@ namespace App.ScreenEvents
             }
             catch (System.Exception ex1)
             { // To show at client side by the framework
-                ScreenInterceptor objUI = this;
-                objUI.FillMessageObject("spyaupvbnkmod : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", ex1.Message);
+                this.FillMessageObject("spyaupvbnkmod : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", ex1.Message);
                 throw new System.Exception(ex1.Message, ex1);
             }
         }
@@ -1287,9 +1197,7 @@ namespace App.ScreenEvents
             }
             catch (System.Exception ex)
             { // To show at client side by the framework
-                ScreenInterceptor objUI = this;
-
-                objUI.FillMessageObject("spyaupvbnkmod : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", ex.Message);
+                this.FillMessageObject("spyaupvbnkmod : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", ex.Message);
                 throw new System.Exception(ex.Message, ex);
             }
         }
@@ -1302,9 +1210,7 @@ namespace App.ScreenEvents
             }
             catch (System.Exception ex)
             { // To show at client side by the framework
-                ScreenInterceptor objUI = this;
-
-                objUI.FillMessageObject("spyaupvbnkmod : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", ex.Message);
+                this.FillMessageObject("spyaupvbnkmod : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", ex.Message);
                 throw new System.Exception(ex.Message, ex);
             }
         }
@@ -1317,9 +1223,7 @@ namespace App.ScreenEvents
             }
             catch (System.Exception ex1)
             {
-                ScreenInterceptor objUI = this;
-
-                objUI.FillMessageObject("spyaupvbnkmod : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", ex1.Message);
+                this.FillMessageObject("spyaupvbnkmod : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", ex1.Message);
                 throw new System.Exception(ex1.Message, ex1);
             }
         }
@@ -1338,8 +1242,7 @@ namespace App.ScreenEvents
             }
             catch (System.Exception ex)
             { // To show at client side by the framework
-                ScreenInterceptor objUI = this;
-                objUI.FillMessageObject("spyaupvbnkmod : ExecuteService(sServiceName = \"" + sServiceName + "\")", "ILBO0019", ex.Message);
+                this.FillMessageObject("spyaupvbnkmod : ExecuteService(sServiceName = \"" + sServiceName + "\")", "ILBO0019", ex.Message);
                 throw new System.Exception(ex.Message, ex);
             }
         }
@@ -1352,9 +1255,7 @@ namespace App.ScreenEvents
             }
             catch (System.Exception ex)
             { // To show at client side by the framework
-                ScreenInterceptor objUI = this;
-
-                objUI.FillMessageObject("spyaupvbnkmod : ExecuteService(sServiceName = \"" + sServiceName + "\")", "ILBO0019", ex.Message);
+                this.FillMessageObject("spyaupvbnkmod : ExecuteService(sServiceName = \"" + sServiceName + "\")", "ILBO0019", ex.Message);
                 throw new System.Exception(ex.Message, ex);
             }
         }
@@ -1371,9 +1272,7 @@ namespace App.ScreenEvents
             }
             catch (System.Exception ex1)
             { // To show at client side by the framework
-                ScreenInterceptor objUI = this;
-
-                objUI.FillMessageObject("spyaupvbnkmod : ExecuteService(sServiceName = \"" + sServiceName + "\")", "ILBO0019", ex1.Message);
+                this.FillMessageObject("spyaupvbnkmod : ExecuteService(sServiceName = \"" + sServiceName + "\")", "ILBO0019", ex1.Message);
                 throw new System.Exception(ex1.Message, ex1);
             }
         }
