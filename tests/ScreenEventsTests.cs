@@ -11,7 +11,7 @@ using Xunit;
 namespace App.ScreenEvents.Tests
 {
 	/// <summary>
-	/// Each job of the screen hooks, called through IILBO, IContext and IIlboCallOut as the runtime calls them.
+	/// The screen hooks, called through IILBO, IContext and IIlboCallOut as the runtime calls them.
 	/// </summary>
 	public class ScreenEventsTests
 	{
